@@ -59,7 +59,14 @@ namespace WindowsFormsApplication1
 
         protected void PB_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("iexplore.exe", "http://tenancypapers.example/oklahoma-eviction-notice.htm");
+            try
+            {
+                System.Diagnostics.Process.Start("iexplore.exe", "http://tenancypapers.example/oklahoma-eviction-notice.htm");
+            }
+            catch (System.ComponentModel.Win32Exception)
+            {
+                System.Diagnostics.Process.Start("http://tenancypapers.example/oklahoma-eviction-notice.htm");
+            }
         }
     }
 }
