@@ -15,23 +15,23 @@ namespace WindowsFormsApplication1
             this.MaximumSize = new Size(800, 670);
             this.MinimumSize = new Size(800, 670);
 
-            int screenWidth, screenLoc;
+            int screenWidth, screenHorzLoc;
             var resolution = Screen.PrimaryScreen.Bounds;
 
             screenWidth = resolution.Width;
 
-            screenLoc = (screenWidth / 2) - 400;
+            screenHorzLoc = (screenWidth / 2) - 400;
 
-            int screenHeight, screenHorzLoc;
+            int screenHeight, screenVertLoc;
 
             screenHeight = Screen.PrimaryScreen.Bounds.Height;
-            screenHorzLoc = (screenHeight / 2) - 350;
+            screenVertLoc = (screenHeight / 2) - 350;
 
             WindowState = FormWindowState.Normal;
             StartPosition = FormStartPosition.Manual;
 
             this.BringToFront();
-            Location = new Point(screenLoc, screenHorzLoc);
+            Location = new Point(screenHorzLoc, screenVertLoc);
         }
 
         private void Form1_Load(object sender, EventArgs e)
