@@ -16,9 +16,8 @@ namespace WindowsFormsApplication1
             this.MinimumSize = new Size(800, 670);
 
             int screenWidth, screenHorzLoc;
-            var resolution = Screen.PrimaryScreen.Bounds;
 
-            screenWidth = resolution.Width;
+            screenWidth = Screen.PrimaryScreen.Bounds.Width;
 
             screenHorzLoc = (screenWidth / 2) - 400;
 
